@@ -1,0 +1,3 @@
+namespace DrasaLix.Contracts.Files;
+
+public record StoredFileDto(Guid Id, Guid OwnerId, string ContentType, long SizeBytes, string? Url = null);
